@@ -15,3 +15,5 @@ using System.Runtime.CompilerServices;
 
 // The assembly version has the format "{Major}.{Minor}.{Build}.{Revision}".
 [assembly: AssemblyVersion("0.1.3.6")]
+
+[assembly: InternalsVisibleTo("Eeeek.Tests")]

@@ -9,6 +9,7 @@ namespace Eeeek
     [Serializable]
     public class BatchJobData : ICanManageThisType
     {
+        private string _name;
         private int _number;
         private DateTime _timeStamp;
         private int _iterationDelayInSeconds;
@@ -26,6 +27,12 @@ namespace Eeeek
                 }
                 return toReturn;
             }
+        }
+
+        public string Name
+        {
+            get { return _name; }
+            set { _name = value; }
         }
 
         public int Number
