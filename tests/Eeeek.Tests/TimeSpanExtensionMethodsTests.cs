@@ -10,6 +10,7 @@ namespace Eeeek.Tests
 		public void ToFormattedStringPadsEachPart()
 		{
 			Assert.Equal("01:02:03.045", new TimeSpan(0, 1, 2, 3, 45).ToFormattedString());
+			Assert.Equal("26:02:03.045", new TimeSpan(1, 2, 2, 3, 45).ToFormattedString());
 		}
 	}
 }

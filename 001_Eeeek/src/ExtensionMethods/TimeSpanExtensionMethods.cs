@@ -7,7 +7,7 @@ namespace Eeeek.ExtensionMethods
     {
         public static string ToFormattedString(this TimeSpan span)
         {
-            int hours = span.Hours;
+            int hours = (int)span.TotalHours;
             span = span.Subtract(new TimeSpan(0, hours, 0, 0));
             int minutes = span.Minutes;
             span = span.Subtract(new TimeSpan(0, 0, minutes, 0));
