@@ -7,7 +7,7 @@ using System.Xml;
 
 namespace StatePersistence.Implementation
 {
-  public class SettingsManager<T> : StatePersistence.Interface.ISettingsManager<T> where T : ICanManageThisType
+  public class SettingsManager<T> : ISettingsManager<T> where T : ICanManageThisType
   {
     private readonly string applicationName;
 
@@ -20,22 +20,22 @@ namespace StatePersistence.Implementation
     {
       get
       {
-        var temp = ListStoredSettings().ToArray();
+        var storedSettings = ListStoredSettings().ToArray();
         int number = 0;
-        if (temp.Any())
+        if (storedSettings.Any())
         {
-          number = temp.Max(i => i.Number);
+          number = storedSettings.Max(i => i.Number);
         }
         return number;
       }
     }
 
-    private string TempFolder
+    private string SettingsFolder
     {
       get
       {
-        string tempFolder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-        string folderToSaveSettings = Path.Combine(tempFolder, applicationName);
+        string localApplicationDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+        string folderToSaveSettings = Path.Combine(localApplicationDataFolder, applicationName);
         if (!Directory.Exists(folderToSaveSettings))
         {
           Directory.CreateDirectory(folderToSaveSettings);
@@ -48,24 +48,24 @@ namespace StatePersistence.Implementation
     public void Store(T settings)
     {
       string path = String.IsNullOrWhiteSpace(settings.Name)
-                      ? Path.Combine(TempFolder, String.Format("{0}.xml", settings.Number))
-                      : Path.Combine(TempFolder, String.Format("{0}.xml", settings.Name));
-      XmlDocument tempDoc = new XmlDocument();
-      tempDoc.LoadXml(XmlSerializationHelper.Serialize(settings));
-      tempDoc.Save(path);
+                      ? Path.Combine(SettingsFolder, String.Format("{0}.xml", settings.Number))
+                      : Path.Combine(SettingsFolder, String.Format("{0}.xml", settings.Name));
+      XmlDocument document = new XmlDocument();
+      document.LoadXml(XmlSerializationHelper.Serialize(settings));
+      document.Save(path);
     }
 
     public IEnumerable<T> ListStoredSettings()
     {
-      var settingsToDelete = Directory.GetFiles(TempFolder, "*.xml");
-      return settingsToDelete.Select(XmlSerializationHelper.DeserializeXmlFile<T>);
+      var settingsFiles = Directory.GetFiles(SettingsFolder, "*.xml");
+      return settingsFiles.Select(XmlSerializationHelper.DeserializeXmlFile<T>);
     }
 
     public void ClearStoredSettings()
     {
-      foreach (var setting in Directory.GetFiles(TempFolder))
+      foreach (var settingsFile in Directory.GetFiles(SettingsFolder))
       {
-        File.Delete(setting);
+        File.Delete(settingsFile);
       }
     }
   }

@@ -77,10 +77,10 @@ namespace StatePersistence.Implementation
     public static String Serialize<T>(IEnumerable<T> values, String rootName, String elementName)
     {
       StringBuilder sb = new StringBuilder();
-      XmlWriterSettings xmlWritterSettings = new XmlWriterSettings();
-      xmlWritterSettings.Indent = true;
+      XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+      xmlWriterSettings.Indent = true;
 
-      using (XmlWriter writer = XmlWriter.Create(sb, xmlWritterSettings))
+      using (XmlWriter writer = XmlWriter.Create(sb, xmlWriterSettings))
       {
         writer.WriteStartElement(rootName);
 
