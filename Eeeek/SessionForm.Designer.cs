@@ -8,29 +8,29 @@ namespace Eeeek
 		private Button ButtonCancel;
 		private Button ButtonOk;
 		private TextBox NameTextBox;
-		private GroupBox groupBox1;
+		private GroupBox NameGroupBox;
 
 		#region Windows Form Designer generated code
 
 		private void InitializeComponent()
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SessionForm));
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.NameGroupBox = new System.Windows.Forms.GroupBox();
             this.NameTextBox = new System.Windows.Forms.TextBox();
             this.ButtonCancel = new System.Windows.Forms.Button();
             this.ButtonOk = new System.Windows.Forms.Button();
-            this.groupBox1.SuspendLayout();
+            this.NameGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
-            // groupBox1
+            // NameGroupBox
             // 
-            this.groupBox1.Controls.Add(this.NameTextBox);
-            this.groupBox1.Location = new System.Drawing.Point(13, 13);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(437, 53);
-            this.groupBox1.TabIndex = 0;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Enter a name for this session";
+            this.NameGroupBox.Controls.Add(this.NameTextBox);
+            this.NameGroupBox.Location = new System.Drawing.Point(13, 13);
+            this.NameGroupBox.Name = "NameGroupBox";
+            this.NameGroupBox.Size = new System.Drawing.Size(437, 53);
+            this.NameGroupBox.TabIndex = 0;
+            this.NameGroupBox.TabStop = false;
+            this.NameGroupBox.Text = "Enter a name for this session";
             // 
             // NameTextBox
             // 
@@ -69,7 +69,7 @@ namespace Eeeek
             this.ClientSize = new System.Drawing.Size(458, 102);
             this.Controls.Add(this.ButtonOk);
             this.Controls.Add(this.ButtonCancel);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.NameGroupBox);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
@@ -78,8 +78,8 @@ namespace Eeeek
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Save Session";
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.NameGroupBox.ResumeLayout(false);
+            this.NameGroupBox.PerformLayout();
             this.ResumeLayout(false);
 		}
 		#endregion

@@ -37,7 +37,7 @@ namespace Eeeek
             this.DelayBetweenIterations = new System.Windows.Forms.NumericUpDown();
             this.DefaultDelayBetweenClicks = new System.Windows.Forms.NumericUpDown();
             this.NumberOfRepetitionsLabel = new System.Windows.Forms.Label();
-            this.IterationDelayInSeconds = new System.Windows.Forms.Label();
+            this.IterationDelayLabel = new System.Windows.Forms.Label();
             this.ClickDelayLabel = new System.Windows.Forms.Label();
             this.ButtonOk = new System.Windows.Forms.Button();
             this.ButtonCancel = new System.Windows.Forms.Button();
@@ -70,7 +70,7 @@ namespace Eeeek
             this.DefaultGroupBox.Controls.Add(this.DelayBetweenIterations);
             this.DefaultGroupBox.Controls.Add(this.DefaultDelayBetweenClicks);
             this.DefaultGroupBox.Controls.Add(this.NumberOfRepetitionsLabel);
-            this.DefaultGroupBox.Controls.Add(this.IterationDelayInSeconds);
+            this.DefaultGroupBox.Controls.Add(this.IterationDelayLabel);
             this.DefaultGroupBox.Controls.Add(this.ClickDelayLabel);
             this.DefaultGroupBox.Location = new System.Drawing.Point(12, 12);
             this.DefaultGroupBox.Name = "DefaultGroupBox";
@@ -139,14 +139,14 @@ namespace Eeeek
             this.NumberOfRepetitionsLabel.TabIndex = 5;
             this.NumberOfRepetitionsLabel.Text = "Number of repetitions";
             // 
-            // IterationDelayInSeconds
+            // IterationDelayLabel
             // 
-            this.IterationDelayInSeconds.AutoSize = true;
-            this.IterationDelayInSeconds.Location = new System.Drawing.Point(6, 52);
-            this.IterationDelayInSeconds.Name = "IterationDelayInSeconds";
-            this.IterationDelayInSeconds.Size = new System.Drawing.Size(177, 13);
-            this.IterationDelayInSeconds.TabIndex = 4;
-            this.IterationDelayInSeconds.Text = "Delay between iterations in seconds";
+            this.IterationDelayLabel.AutoSize = true;
+            this.IterationDelayLabel.Location = new System.Drawing.Point(6, 52);
+            this.IterationDelayLabel.Name = "IterationDelayLabel";
+            this.IterationDelayLabel.Size = new System.Drawing.Size(177, 13);
+            this.IterationDelayLabel.TabIndex = 4;
+            this.IterationDelayLabel.Text = "Delay between iterations in seconds";
             // 
             // ClickDelayLabel
             // 
@@ -362,7 +362,7 @@ namespace Eeeek
 		private NumericUpDown DelayBetweenIterations;
 		private NumericUpDown DefaultDelayBetweenClicks;
 		private Label NumberOfRepetitionsLabel;
-		private Label IterationDelayInSeconds;
+		private Label IterationDelayLabel;
 		private Label ClickDelayLabel;
 		private Button ButtonOk;
 		private Button ButtonCancel;
